@@ -1,4 +1,4 @@
-// Plays the engine: a button a word, hidden for "hidden"; then OnEnable and OnDisable.
+// Plays the engine: a button a word, hidden for "hidden"; then OnEnable, OnDisable.
 using System.Reflection;
 using UnityEngine;
 

@@ -1,12 +1,12 @@
-// Stand-in for the Unity engine: only the members this project uses.
+// Stand-in for the Unity engine.
 namespace UnityEngine;
 
 public class MonoBehaviour { }
 
 public struct Vector3
 {
-    public float x, y;
-    public static Vector3 one => new() { x = 1, y = 1 };
+    public float x;
+    public static Vector3 one => new() { x = 1 };
 }
 
 public class Transform { public Vector3 localScale = Vector3.one; }

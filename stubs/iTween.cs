@@ -1,4 +1,4 @@
-// Stand-in for iTween: with no frames to play, ScaleTo sets the end scale at once.
+// Stand-in for iTween: ScaleTo sets the end scale at once.
 using System;
 using UnityEngine;
 
@@ -10,7 +10,7 @@ public class iTween
     public static object[] Hash(params object[] args) => args;
 
     public static void ScaleTo(GameObject target, object[] args) =>
-        target.transform.localScale = new Vector3 { x = Value(args, "x"), y = Value(args, "y") };
+        target.transform.localScale = new Vector3 { x = Value(args, "x") };
 
     static float Value(object[] args, string key) => Convert.ToSingle(args[Array.IndexOf(args, key) + 1]);
 
