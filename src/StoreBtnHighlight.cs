@@ -19,6 +19,7 @@ public class StoreBtnHighlight : MonoBehaviour
                 mlist_Btns.Remove(mlist_Btns[i]);
             }
         }
+        if (mlist_Btns.Count == 0) return;
         // Int overload excludes the max, so the index is always within the list.
         _rnd = Random.Range(0, mlist_Btns.Count);
         Debug.Log(" Rand Btn :::: " + _rnd);
@@ -27,6 +28,7 @@ public class StoreBtnHighlight : MonoBehaviour
 
     void OnDisable()
     {
+        if (mlist_Btns.Count == 0) return;
         iTween.Stop(mlist_Btns[_rnd].gameObject);
         mlist_Btns[_rnd].gameObject.transform.localScale = Vector3.one;
     }
